@@ -45,7 +45,7 @@ namespace RALSATIA
       // btnOK
       // 
       this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-      this.btnOK.Location = new System.Drawing.Point(277, 90);
+      this.btnOK.Location = new System.Drawing.Point(377, 90);
       this.btnOK.Name = "btnOK";
       this.btnOK.Size = new System.Drawing.Size(75, 25);
       this.btnOK.TabIndex = 0;
@@ -55,7 +55,7 @@ namespace RALSATIA
       // 
       this.AcceptButton = this.btnOK;
       this.CancelButton = this.btnOK;
-      this.ClientSize = new System.Drawing.Size(364, 127);
+      this.ClientSize = new System.Drawing.Size(464, 127);
       this.Controls.Add(this.lbProduct);
       this.Controls.Add(this.lbCopyright);
       this.Controls.Add(this.btnOK);

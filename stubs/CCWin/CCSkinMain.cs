@@ -33,11 +33,6 @@ namespace CCWin
 
         public event SysBottomEventHandler SysBottomClick;
 
-        public CCSkinMain()
-        {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-        }
-
         public List<CmSysButton> SysButtonItems { get; } = new List<CmSysButton>();
         public Image Back { get; set; }
         public int CaptionHeight { get; set; }
@@ -87,12 +82,6 @@ namespace CCWin
                     else e.Graphics.DrawRectangle(pen, b.Bounds.X, b.Bounds.Y, b.Bounds.Width - 1, b.Bounds.Height - 1);
                 }
             }
-        }
-
-        protected override void OnTextChanged(System.EventArgs e)
-        {
-            base.OnTextChanged(e);
-            Invalidate(new Rectangle(0, 0, ClientSize.Width, CaptionHeight));
         }
 
         protected override void OnMouseClick(MouseEventArgs e)

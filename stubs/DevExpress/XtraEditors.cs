@@ -49,7 +49,8 @@ namespace DevExpress.XtraEditors
             {
                 EditorButton eb = Properties.Buttons[i];
                 eb.Index = i;
-                Button b = new Button { Text = eb.Caption ?? "...", Dock = DockStyle.Right, Width = Math.Max(eb.Width, 50) };
+                // A smaller caption font, so that the caption fits the editor's height.
+                Button b = new Button { Text = eb.Caption ?? "...", Dock = DockStyle.Right, Width = Math.Max(eb.Width, 50), Font = new Font(Font.FontFamily, 7f) };
                 b.Click += (s, e) => { if (ButtonClick != null) ButtonClick(this, new ButtonPressedEventArgs(eb)); };
                 Controls.Add(b);
             }
@@ -82,18 +83,16 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind) { }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
             object tag, SuperToolTip superTip, bool enableImageTransparency)
         {
-            Kind = kind;
             Caption = caption;
             Width = width;
         }
 
-        public ButtonPredefines Kind { get; }
         public string Caption { get; }
         public int Width { get; }
         public int Index { get; internal set; }
