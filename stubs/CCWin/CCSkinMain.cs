@@ -10,7 +10,7 @@ using CCWin.SkinControl;
 namespace CCWin
 {
     public enum ControlBoxState { Normal }
-    public enum TitleType { None, EffectTitle }
+    public enum TitleType { EffectTitle }
 
     public class CmSysButton
     {

@@ -7,7 +7,7 @@ using CCWin.SkinClass;
 
 namespace CCWin.SkinControl
 {
-    public enum DrawStyle { None, Img }
+    public enum DrawStyle { Img }
     public enum ArtTextStyle { None }
 
     public class SysButtonEventArgs : EventArgs

@@ -7,9 +7,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum DefaultBoolean { Default, True, False }
+    public enum HorzAlignment { Near, Far }
+    public enum VertAlignment { Center }
+    public enum DefaultBoolean { True }
 
     public class AppearanceOptions
     {

@@ -11,8 +11,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter }
-    public enum HighlightStyle { Default, Standard }
+    public enum ImageLocation { MiddleCenter }
+    public enum HighlightStyle { Standard }
 
     public class SimpleButton : Button
     {

@@ -15,9 +15,9 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public enum TreeListDragNodesMode { Default, Advanced }
+    public enum TreeListDragNodesMode { Advanced }
     public enum ShowButtonModeEnum { Default }
-    public enum LineStyle { None, Solid }
+    public enum LineStyle { Solid }
 
     public class TreeListOptions
     {
