@@ -123,7 +123,7 @@ namespace umyWarterMark
 
         private static Bitmap NewCanvas(Bitmap like, int w, int h)
         {
-            Bitmap b = new Bitmap(w, h, PixelFormat.Format24bppRgb);
+            Bitmap b = new Bitmap(w, h, PixelFormat.Format32bppArgb);
             if (like.HorizontalResolution > 0) b.SetResolution(like.HorizontalResolution, like.VerticalResolution);
             using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.White);
             return b;

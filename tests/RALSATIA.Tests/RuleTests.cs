@@ -51,6 +51,15 @@ public class RuleTests
         myWarterMark.ChangeImageToColorWB(ref bmp);
         Assert.Equal(Color.FromArgb(0, 0, 0).ToArgb(), bmp.GetPixel(127, 50).ToArgb());
         Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(128, 50).ToArgb());
+        Func<Bitmap, int, int, bool> dark = (b, x, y) => b.GetPixel(x, y).R == 0;
+        // The steps' own canvases turn too: black left of x 64 once halved, then on top, then back on the left.
+        myWarterMark.ChangeImageSize(ref bmp, 100, -1);
+        myWarterMark.RotateImg(ref bmp, 90);
+        Assert.Equal(new Size(50, 100), bmp.Size);
+        Assert.True(dark(bmp, 25, 10) && !dark(bmp, 25, 90));
+        myWarterMark.RotateImg(ref bmp, -90);
+        Assert.Equal(new Size(100, 50), bmp.Size);
+        Assert.True(dark(bmp, 10, 25) && !dark(bmp, 90, 25));
 
         Func<int, int, Size> sized = (w, h) => { Bitmap b = Sample(); myWarterMark.ChangeImageSize(ref b, w, h); return b.Size; };
         Assert.Equal(new Size(800, 400), sized(800, -1));
@@ -59,7 +68,6 @@ public class RuleTests
         Assert.Equal(new Size(300, 40), sized(300, 40));
 
         Func<int, Bitmap> turned = angle => { Bitmap b = Sample(); myWarterMark.RotateImg(ref b, angle); return b; };
-        Func<Bitmap, int, int, bool> dark = (b, x, y) => b.GetPixel(x, y).R == 0;
         Bitmap r = turned(90);
         Assert.Equal(new Size(100, 200), r.Size);
         Assert.True(dark(r, 94, 10));
