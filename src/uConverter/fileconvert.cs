@@ -113,7 +113,7 @@ namespace uConverter
                         int convertMaxCount = 0;
                         string tmpFileNo = tmpsavepath + Path.GetFileNameWithoutExtension(SourceFile);
                         convertDocument = new Aspose.Pdf.Document();
-                        if (ConvertMax > 200) OnItemShowText(sfl.RowIndex, "createtmpfile", uMyTool.myTool.myCreateNode("status", "Processing large PDF..."));
+                        if (ConvertMax > 200 && OnItemShowText != null) OnItemShowText(sfl.RowIndex, "createtmpfile", uMyTool.myTool.myCreateNode("status", "Processing large PDF..."));
                         // This moves pages into new documents of at most 100 pages each, saved as
                         // numbered .tmp files (name1.tmp, name2.tmp, …). Each full chunk is
                         // released so a large PDF is never held twice in memory. For example, 250
@@ -130,12 +130,12 @@ namespace uConverter
                                 convertMaxCount++;
                                 tmpfile = tmpFileNo + convertMaxCount.ToString() + ".tmp";
                                 convertDocument.Save(tmpfile);
-                                convertDocument = new Aspose.Pdf.Document();
+                                convertDocument.Dispose(); convertDocument = new Aspose.Pdf.Document();
                             }
                         }
                         pdfDocument.Dispose(); pdfDocument = null; System.GC.Collect();
 
-                        OnItemShowText(sfl.RowIndex, "startconvert", uMyTool.myTool.myCreateNode("status", "Converting, please wait..."));
+                        if (OnItemShowText != null) OnItemShowText(sfl.RowIndex, "startconvert", uMyTool.myTool.myCreateNode("status", "Converting, please wait..."));
                         //执行真正的转换过程
                         int pageCount = 0;
                         // Chunk files are read back in the same 1..convertMaxCount order they were
@@ -211,7 +211,7 @@ namespace uConverter
                                         if (imgBmp != null) imgBmp.Dispose();
                                     }
 
-                                    OnItemShowText(sfl.RowIndex, "processing", uMyTool.myTool.myCreateNode("status", "") + uMyTool.myTool.myCreateNode("value", "1") + uMyTool.myTool.myCreateNode("max", ConvertMax.ToString()));
+                                    if (OnItemShowText != null) OnItemShowText(sfl.RowIndex, "processing", uMyTool.myTool.myCreateNode("status", "") + uMyTool.myTool.myCreateNode("value", "1") + uMyTool.myTool.myCreateNode("max", ConvertMax.ToString()));
                                     pdfDocument.Dispose(); pdfDocument = null;
                                 }
                                 // A chunk file is deleted only after all its pages converted. On
@@ -226,6 +226,9 @@ namespace uConverter
                     }
                     finally
                     {
+                        // Documents still open after a cancel or an error are released here.
+                        if (pdfDocument != null) pdfDocument.Dispose();
+                        if (convertDocument != null) convertDocument.Dispose();
                         // This always reports the path of the first image, even if conversion
                         // failed or was cancelled partway.
                         filepath = savepath + Path.GetFileNameWithoutExtension(SourceFile);

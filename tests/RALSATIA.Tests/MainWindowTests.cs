@@ -265,6 +265,13 @@ public class MainWindowTests
                     Assert.Contains(Enumerable.Range(0, bmp.Width * 20).Select(i => bmp.GetPixel(i % bmp.Width, bmp.Height / 2 - 10 + i / bmp.Width)), c => c.R > c.G + 60);
                 }
             }
+
+            // A converter with no handler attached writes the same images.
+            string output = Ui.TempDir();
+            TFileConvert bare = new TFileConvert { DestPath = output, OutputParams = (string)Ui.Call(f, "GetOutputParams") };
+            bare.AddSourceFile(0, Path.Combine(dir, "five.pdf"), "All", "");
+            bare.ExecuteConvert();
+            Assert.Equal(new[] { "five1.jpg", "five2.jpg", "five3.jpg" }, Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(n => n));
         }
         finally { Ui.Close(f); }
     }
