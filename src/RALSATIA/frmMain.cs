@@ -49,6 +49,8 @@ namespace RALSATIA
 		/// 转换类
 		/// </summary>
 		private TFileConvert FConvert = new TFileConvert();
+		// The underlined font of finished progress cells, made once and released with the form.
+		private System.Drawing.Font FLinkFont;
 
 
 		private System.ComponentModel.IContainer components;
@@ -379,7 +381,9 @@ namespace RALSATIA
                     AdoCheck = clsInputPwd.Tag.ToString();
                     
                     strPass = clsInputPwd.GetPassword();
+                    clsInputPwd.Dispose();
                 }
+                clsPdfInfo.Close();
 
                 if (AdoCheck == "none")
                 {
@@ -722,9 +726,10 @@ namespace RALSATIA
 			switch (eventInfo.EventType)
 			{
 				// Only total-progress events are forwarded, tagged with the item currently being
-				// converted.
+				// converted. They carry no page value or max, so they go as a plain status text
+				// rather than as "processing", whose page count would clear it.
 				case Aspose.Pdf.UnifiedSaveOptions.ProgressEventType.TotalProgress:
-					myTool.SendData(this.Handle, myTool.myCreateNode("index", FConvert.ItemIndex.ToString()) + myTool.myCreateNode("action", "processing") + myTool.myCreateNode("status", eventInfo.Value.ToString() + "%"));
+					myTool.SendData(this.Handle, myTool.myCreateNode("index", FConvert.ItemIndex.ToString()) + myTool.myCreateNode("action", "progress") + myTool.myCreateNode("status", eventInfo.Value.ToString() + "%"));
 					break;
 			}
 			
@@ -772,7 +777,8 @@ namespace RALSATIA
             if (System.Convert.ToString(e.Node.GetValue(clDestPath.AbsoluteIndex)) != "")
             {
                 e.Appearance.ForeColor = System.Drawing.Color.Blue;
-                e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Underline);
+                if (FLinkFont == null) FLinkFont = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Underline);
+                e.Appearance.Font = FLinkFont;
             }
 		}
 
@@ -990,6 +996,7 @@ namespace RALSATIA
 			{
 				components.Dispose();
 			}
+			if (disposing && FLinkFont != null) FLinkFont.Dispose();
 			base.Dispose(disposing);
 		}
 

@@ -107,5 +107,8 @@ namespace Aspose.Pdf.Facades
         }
 
         public PasswordType PasswordType { get; }
+
+        /// <summary>Nothing to release: the file was read whole when the object was made.</summary>
+        public void Close() { }
     }
 }
