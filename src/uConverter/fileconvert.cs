@@ -5,7 +5,6 @@ using System.IO;
 
 using System.Drawing.Imaging;
 using System.Drawing;
-using System.IO;
 
 using uMyTool;
 using umyWarterMark;
@@ -166,7 +165,7 @@ namespace uConverter
                                     // The resolution comes from "otreso" and falls back to 100
                                     // when it is absent or not a number.
                                     Aspose.Pdf.Devices.Resolution res = new Aspose.Pdf.Devices.Resolution(uMyTool.myTool.StrToIntDef(uMyTool.myTool.myGetNode(OutputParams, "otreso"),100));
-                                    Aspose.Pdf.Devices.PngDevice deivce = new Aspose.Pdf.Devices.PngDevice(res);
+                                    Aspose.Pdf.Devices.PngDevice device = new Aspose.Pdf.Devices.PngDevice(res);
                                     MemoryStream ms = new MemoryStream();
                                     Bitmap imgBmp = null;
                                     try
@@ -174,7 +173,7 @@ namespace uConverter
                                         // Every page is first rendered as PNG into memory. The
                                         // requested format is only applied when the image is
                                         // saved.
-                                        deivce.Process(pdfDocument.Pages[1], ms);
+                                        device.Process(pdfDocument.Pages[1], ms);
                                         imgBmp = new Bitmap(ms);
 
                                         // Any "otcolor" value other than "1" produces a
