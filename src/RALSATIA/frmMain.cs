@@ -360,7 +360,7 @@ namespace RALSATIA
             string strPageInfo = "";
             string strPass = "";
 
-            string AdoCheck = "none";
+            string PwdCheck = "none";
             try
             {
 
@@ -369,29 +369,29 @@ namespace RALSATIA
                  Aspose.Pdf.Facades.PdfFileInfo clsPdfInfo = new Aspose.Pdf.Facades.PdfFileInfo(AFile, "");
                 if (clsPdfInfo.PasswordType != Aspose.Pdf.PasswordType.None)
                 {
-                    AdoCheck = "tocheck";
+                    PwdCheck = "tocheck";
                     frmInputPwd clsInputPwd = new frmInputPwd();
-                    clsInputPwd.Tag = AdoCheck;
+                    clsInputPwd.Tag = PwdCheck;
                     clsInputPwd.PdfPath = AFile;
                     clsInputPwd.Text = "Need Password - " + Path.GetFileName(AFile);
                     clsInputPwd.ShowDialog();
                     // The password dialog reports its outcome through Tag. Only "checkdone" lets
                     // the file be opened with the entered password; any other value leaves the
                     // file out of the list.
-                    AdoCheck = clsInputPwd.Tag.ToString();
+                    PwdCheck = clsInputPwd.Tag.ToString();
                     
                     strPass = clsInputPwd.GetPassword();
                     clsInputPwd.Dispose();
                 }
                 clsPdfInfo.Close();
 
-                if (AdoCheck == "none")
+                if (PwdCheck == "none")
                 {
                     clsDoc = new Aspose.Pdf.Document(AFile);
                 }
                 else
                 {
-                    if (AdoCheck == "checkdone")
+                    if (PwdCheck == "checkdone")
                     {
                         clsDoc = new Aspose.Pdf.Document(AFile, strPass);
                     }
@@ -549,7 +549,7 @@ namespace RALSATIA
 
 
 		//按下了目标路径的打开按钮
-		private void buttonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+		private void edtPath_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
 			if(e.Button.Index == 0)//点push按钮
 			{
@@ -651,13 +651,13 @@ namespace RALSATIA
                     // its "value" to that total. Example: stored 4 plus value 2 gives 6; with max
                     // 10 the text reads "6/10 Pages, 60%".
                     int Value    = myTool.StrToIntDef(lstSourcePDF.Nodes[iIndex].GetValue(clnPage.AbsoluteIndex).ToString(), 0) + myTool.StrToIntDef(myTool.myGetNode(msg, "value"), 0);
-                    int AutoTime = myTool.StrToIntDef(myTool.myGetNode(msg, "max"), 0);
+                    int MaxValue = myTool.StrToIntDef(myTool.myGetNode(msg, "max"), 0);
                     string strProgressInfo ="";
                     // Without a positive "max" the description is cleared rather than dividing by
                     // zero.
-                    if (AutoTime > 0)
+                    if (MaxValue > 0)
                     {
-                        strProgressInfo = Value.ToString() + "/" + AutoTime.ToString() + " Pages, " + Math.Floor(((double)Value) * 100 / AutoTime).ToString() + "%";
+                        strProgressInfo = Value.ToString() + "/" + MaxValue.ToString() + " Pages, " + Math.Floor(((double)Value) * 100 / MaxValue).ToString() + "%";
                     }
                     lstSourcePDF.Nodes[iIndex].SetValue(clnPage.AbsoluteIndex, Value.ToString());
                     repositoryItemImageComboBox1.Items[iIndex].Description = strProgressInfo;
@@ -753,11 +753,9 @@ namespace RALSATIA
 			{
 				case WM_COPYDATA:
 					
-					COPYDATASTRUCT cds = new COPYDATASTRUCT();
-					Type mytype = cds.GetType();
 					// lpData carries the node-encoded text built by BeforeConvert, AfterConvert,
 					// ItemShowText, EndWork or ShowProgressOnConvert.
-					cds = (COPYDATASTRUCT) m.GetLParam(mytype);
+					COPYDATASTRUCT cds = (COPYDATASTRUCT) m.GetLParam(typeof(COPYDATASTRUCT));
 					SetThreadUIMessage(cds.lpData);
 
 					break;
@@ -1914,7 +1912,7 @@ namespace RALSATIA
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "&Open", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("edtPath.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, superToolTip1, true)});
       this.edtPath.Size = new System.Drawing.Size(299, 21);
       this.edtPath.TabIndex = 2;
-      this.edtPath.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.buttonEdit1_ButtonClick);
+      this.edtPath.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.edtPath_ButtonClick);
       // 
       // rbCustomsizePath
       // 
